@@ -1,0 +1,23 @@
+using System;
+using System.Windows.Forms;
+using miFinder.Properties;
+using System.IO.Ports;
+using miFinder.Cihaz;
+using miFinder.Altyapi;
+using miFinder.Altyapi.CRC;
+using System.Drawing.Imaging;
+using miFinderService;
+
+namespace miFinder
+{
+    public partial class frmCihazAyarlari : Form
+    {
+        private bool threadRunning = false;
+
+        private EthernetMode cihaz_EthernetMode;
+        private TCPMode cihaz_TCPMode;
+
+        private bool waitACK = false;
+        private String text = String.Empty;
+    }
+}
