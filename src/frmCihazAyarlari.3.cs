@@ -274,9 +274,10 @@ namespace miFinder
             // Commands go to the limited broadcast address rather than cihaz_IP, so a device whose
             // IP is unknown or on another subnet still hears them; the MAC in the message picks
             // the target.
-            string IP = "255.255.255.255";
+            string IP = global.Broadcast_Address;
             IPEndPoint ep = new IPEndPoint(IPAddress.Parse(IP), global.UDP_Port);
             UdpClient u = new UdpClient();
+            u.EnableBroadcast = true;
             try
             {
                 // Frame format is "$CMD,MAC,p1,p2,...,#": every field, including the last
@@ -310,9 +311,10 @@ namespace miFinder
 
         private void BroadcastToClients(string message)
         {
-            string IP = "255.255.255.255";
+            string IP = global.Broadcast_Address;
             IPEndPoint ep = new IPEndPoint(IPAddress.Parse(IP), global.UDP_Port);
             UdpClient u = new UdpClient();
+            u.EnableBroadcast = true;
             // waitACK is cleared before sending; this method sends the message text unchanged,
             // adding no "$...#" framing.
             waitACK = false;

@@ -25,8 +25,8 @@ namespace miFinder
         }
         private enum TCPMode
         {
-            Client,
-            Server
+            CLIENT,
+            SERVER
         }
         private enum DHCPMode
         {

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using miFinder.Properties;
 using System.IO.Ports;
-using miFinder.Cihaz;
-using miFinder.Altyapi;
-using miFinder.Altyapi.CRC;
 using System.Drawing.Imaging;
-using miFinderService;
 
 namespace miFinder
 {

@@ -272,7 +272,7 @@ namespace miFinder
             listViewIndex = 0;
             
             String remoteip;
-            remoteip = IPAddress.Broadcast.ToString();            
+            remoteip = @global.Broadcast_Address;            
             if (clrView) listView1.Items.Clear();
 	        IPEndPoint point=new IPEndPoint(IPAddress.Parse(remoteip),@global.UDP_Port);
 

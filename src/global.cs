@@ -11,5 +11,6 @@ namespace miFinder
 
         //FOR DEBUGING ONLY
         public static int UDP_Port = 65535;
+        public static string Broadcast_Address = "255.255.255.255";
     }
 }

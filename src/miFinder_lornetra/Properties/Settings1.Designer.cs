@@ -1,4 +1,4 @@
-namespace miFinder_lornetra.Properties {
+namespace miFinder.Properties {
     
     
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
