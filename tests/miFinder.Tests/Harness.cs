@@ -185,7 +185,8 @@ namespace miFinder.Tests
         /// <paramref name="fileName"/> into a file dialog when given, then clicks <paramref name="button"/>.</summary>
         public static void Answer(string button, string fileName = null, Action<Form> look = null)
         {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = fileName == null ? 200 : 800 };
+            StopAnswering();
+            System.Windows.Forms.Timer timer = answering = new System.Windows.Forms.Timer { Interval = fileName == null ? 200 : 800 };
             timer.Tick += (s, e) =>
             {
                 Form modal = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
@@ -197,6 +198,15 @@ namespace miFinder.Tests
                 if (b != null) b.PerformClick(); else modal.Close();
             };
             timer.Start();
+        }
+
+        static System.Windows.Forms.Timer answering;
+
+        /// <summary>A window the test expected may not have come: its answer must not reach the next test.</summary>
+        static void StopAnswering()
+        {
+            if (answering != null) answering.Dispose();
+            answering = null;
         }
 
         static IEnumerable<Control> All(Control parent)
@@ -218,6 +228,7 @@ namespace miFinder.Tests
         /// <summary>Stops the list's receive thread before the window goes, so it touches no closed form.</summary>
         public static void Close(frmMain main)
         {
+            StopAnswering();
             Set(main, "ThreadedReceive", false);
             Get<Thread>(main, "receiveThread").Join();
             main.Close();
@@ -242,6 +253,7 @@ namespace miFinder.Tests
 
         public static void Close(frmCihazAyarlari dialog)
         {
+            StopAnswering();
             dialog.Close();
             dialog.Dispose();
         }
