@@ -364,7 +364,11 @@ namespace miFinder
                 {
                     WriteToConsole(TextDirection.input, receivedData);
                     MessageParser(receivedData);
-                    MessageParserCommand(receivedData);
+                    // MessageParserCommand sets its boxes directly, so it runs on the UI thread.
+                    Invoke(new MethodInvoker(delegate
+                    {
+                        MessageParserCommand(receivedData);
+                    }));
                 }
             }
             catch (SocketException ex)

@@ -103,9 +103,12 @@ namespace miFinder
                             else
                                 rbenableaes.Checked = true;
                         }
-                        // This runs after either radio button is set, whichever thread the parser
-                        // is on.
-                        groupaes.Enabled = true;
+                        // This runs after either radio button is set, on the UI thread whichever
+                        // thread the parser is on.
+                        groupaes.Invoke(new MethodInvoker(delegate
+                        {
+                            groupaes.Enabled = true;
+                        }));
                         break;
                     case "GWEB":
                         if (rdClientBtn.InvokeRequired)
@@ -391,56 +394,62 @@ namespace miFinder
                         // four bits, so all four inputs show green, and "14" lights only IN0 and
                         // IN2.
                         byte data = Convert.ToByte(parsed[3], 16);
-                        if ((data & 0x04) > 0)
-                            pbIN0.BackColor = Color.LawnGreen;
-                        else
-                            pbIN0.BackColor = Color.Red;
+                        pbIN0.Invoke(new MethodInvoker(delegate
+                        {
+                            if ((data & 0x04) > 0)
+                                pbIN0.BackColor = Color.LawnGreen;
+                            else
+                                pbIN0.BackColor = Color.Red;
 
-                        if ((data & 0x08) > 0)
-                            pbIN1.BackColor = Color.LawnGreen;
-                        else
-                            pbIN1.BackColor = Color.Red;
+                            if ((data & 0x08) > 0)
+                                pbIN1.BackColor = Color.LawnGreen;
+                            else
+                                pbIN1.BackColor = Color.Red;
 
-                        if ((data & 0x10) > 0)
-                            pbIN2.BackColor = Color.LawnGreen;
-                        else
-                            pbIN2.BackColor = Color.Red;
+                            if ((data & 0x10) > 0)
+                                pbIN2.BackColor = Color.LawnGreen;
+                            else
+                                pbIN2.BackColor = Color.Red;
 
-                        if ((data & 0x20) > 0)
-                            pbIN3.BackColor = Color.LawnGreen;
-                        else
-                            pbIN3.BackColor = Color.Red;
+                            if ((data & 0x20) > 0)
+                                pbIN3.BackColor = Color.LawnGreen;
+                            else
+                                pbIN3.BackColor = Color.Red;
+                        }));
 
                         break;
                     case "GCTB":
-                        // Every flag box is cleared first, so a bit that is 0 in this reply never
-                        // leaves a box checked from an earlier reply.
-                        chkhideclock.Checked = false;
-                        chkauth.Checked = false;
-                        chkoff.Checked = false;
-                        chkofflinemode.Checked = false;
-                        chkdns.Checked = false;
-                        chkuidreverse.Checked = false;
-                        chkbuzzerdis.Checked = false;
+                        chkhideclock.Invoke(new MethodInvoker(delegate
+                        {
+                            // Every flag box is cleared first, so a bit that is 0 in this reply never
+                            // leaves a box checked from an earlier reply.
+                            chkhideclock.Checked = false;
+                            chkauth.Checked = false;
+                            chkoff.Checked = false;
+                            chkofflinemode.Checked = false;
+                            chkdns.Checked = false;
+                            chkuidreverse.Checked = false;
+                            chkbuzzerdis.Checked = false;
 
-                        // Field 3 is a decimal byte of flag bits, from 0x01 for hiding the clock
-                        // up to 0x40 for disabling the buzzer. For example, "65" is 0x41, which
-                        // checks only the hide-clock and buzzer-disable boxes. A value above 255
-                        // throws.
-                        if ((Convert.ToByte(parsed[3]) & 0x01) == 0x01)
-                            chkhideclock.Checked = true;
-                        if ((Convert.ToByte(parsed[3]) & 0x02) == 0x02)
-                            chkauth.Checked = true;
-                        if ((Convert.ToByte(parsed[3]) & 0x04) == 0x04)
-                            chkoff.Checked = true;
-                        if ((Convert.ToByte(parsed[3]) & 0x08) == 0x08)
-                            chkofflinemode.Checked = true;
-                        if ((Convert.ToByte(parsed[3]) & 0x10) == 0x10)
-                            chkdns.Checked = true;
-                        if ((Convert.ToByte(parsed[3]) & 0x20) == 0x20)
-                            chkuidreverse.Checked = true;
-                        if ((Convert.ToByte(parsed[3]) & 0x40) == 0x40)
-                            chkbuzzerdis.Checked = true;
+                            // Field 3 is a decimal byte of flag bits, from 0x01 for hiding the clock
+                            // up to 0x40 for disabling the buzzer. For example, "65" is 0x41, which
+                            // checks only the hide-clock and buzzer-disable boxes. A value above 255
+                            // throws.
+                            if ((Convert.ToByte(parsed[3]) & 0x01) == 0x01)
+                                chkhideclock.Checked = true;
+                            if ((Convert.ToByte(parsed[3]) & 0x02) == 0x02)
+                                chkauth.Checked = true;
+                            if ((Convert.ToByte(parsed[3]) & 0x04) == 0x04)
+                                chkoff.Checked = true;
+                            if ((Convert.ToByte(parsed[3]) & 0x08) == 0x08)
+                                chkofflinemode.Checked = true;
+                            if ((Convert.ToByte(parsed[3]) & 0x10) == 0x10)
+                                chkdns.Checked = true;
+                            if ((Convert.ToByte(parsed[3]) & 0x20) == 0x20)
+                                chkuidreverse.Checked = true;
+                            if ((Convert.ToByte(parsed[3]) & 0x40) == 0x40)
+                                chkbuzzerdis.Checked = true;
+                        }));
                         break;
                     case "GDTYPE":
                         if (cmbdisplaytype.InvokeRequired)

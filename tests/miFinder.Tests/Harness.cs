@@ -123,6 +123,12 @@ namespace miFinder.Tests
     {
         const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>A control touched from a thread other than its own throws, as the framework's check makes it.</summary>
+        static Ui()
+        {
+            Control.CheckForIllegalCrossThreadCalls = true;
+        }
+
         public static void Pump(int ms)
         {
             PumpUntil(() => false, ms);
