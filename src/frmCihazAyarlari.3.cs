@@ -371,12 +371,9 @@ namespace miFinder
                     }));
                 }
             }
-            catch (SocketException ex)
+            catch (SocketException ex) when (ex.SocketErrorCode == SocketError.TimedOut)
             {
-                if (ex.SocketErrorCode == SocketError.TimedOut)
-                {
-                    string s = ex.Message;
-                }
+                string s = ex.Message;
             }
             catch (Exception ex)
             {

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -47,6 +49,27 @@ namespace miFinder.Tests
                     "txtalias.Text=DOOR", "txtline1.Text=Line 1", "txtline2.Text=Line 2", "txtline3.Text=Line 3",
                     "txtDeviceIP.Text=127.0.0.2", "txtGateway.Text=127.0.0.1", "txtNetMask.Text=255.0.0.0", "txtDNS1.Text=127.0.0.3", "txtDNS2.Text=127.0.0.4");
             });
+        }
+
+        [Fact]
+        public void D1_APortHeldByAnotherProgramShowsThePortError()
+        {
+            using (Socket holder = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                holder.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
+                holder.Bind(new IPEndPoint(IPAddress.Any, TestTerminal.Port));
+                string title = null;
+                Ui.Answer("OK", look: box => { title = box.Text; holder.Close(); });
+                // Mono's message box on the receive thread trips the cross-thread check; .NET's does not.
+                Control.CheckForIllegalCrossThreadCalls = false;
+                frmCihazAyarlari dialog = Ui.OpenDialog(null);
+                try { Assert.Equal("Port Error", title); }
+                finally
+                {
+                    Ui.Close(dialog);
+                    Control.CheckForIllegalCrossThreadCalls = true;
+                }
+            }
         }
 
         [Theory]

@@ -241,10 +241,11 @@ namespace miFinder.Tests
             main.Dispose();
         }
 
-        /// <summary>The settings dialog created as cihazAyarlariniAc creates it from a list row.</summary>
+        /// <summary>The settings dialog created as cihazAyarlariniAc creates it from a list row; with no
+        /// terminal, nothing answers its GIP.</summary>
         public static frmCihazAyarlari OpenDialog(TestTerminal terminal, string id = "DOOR/Line 1/Line 2/Line 3")
         {
-            terminal.Answer("$GIP," + TestTerminal.Mac, TestTerminal.Got("GIP", "127.0.0.2", "127.0.0.1", "255.0.0.0", "127.0.0.3", "127.0.0.4", "1"));
+            terminal?.Answer("$GIP," + TestTerminal.Mac, TestTerminal.Got("GIP", "127.0.0.2", "127.0.0.1", "255.0.0.0", "127.0.0.3", "127.0.0.4", "1"));
             frmCihazAyarlari dialog = new frmCihazAyarlari(TestTerminal.Mac, "127.0.0.2", "9600", "Static", "TCP", "127.0.0.5", "5000", "30",
                 "Server", "127.0.0.6", "5001", "MCR04 V1", id);
             dialog.Show();
