@@ -103,9 +103,11 @@ namespace miFinder
 
         private void AddToListBox(Object oo)
         {
-            // Runs on the UI thread through Invoke, because the caller is the background receive
-            // thread and the list view may only be touched from the thread that created it.
-            this.Invoke(new MethodInvoker(() =>
+            // Runs on the UI thread through BeginInvoke, because the caller is the background
+            // receive thread and the list view may only be touched from the thread that created
+            // it. The receive thread does not wait for it, so it can stop while the UI thread
+            // waits for it in cihazAyarlariniAc.
+            this.BeginInvoke(new MethodInvoker(() =>
             {
                 String parsString = (String)oo;
 

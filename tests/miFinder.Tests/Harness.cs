@@ -231,12 +231,13 @@ namespace miFinder.Tests
             return main;
         }
 
-        /// <summary>Stops the list's receive thread before the window goes, so it touches no closed form.</summary>
+        /// <summary>Stops the list's receive thread before the window goes, so it touches no closed form; the UI
+        /// is pumped meanwhile, so a list update the thread waits on can run.</summary>
         public static void Close(frmMain main)
         {
             StopAnswering();
             Set(main, "ThreadedReceive", false);
-            Get<Thread>(main, "receiveThread").Join();
+            PumpUntil(() => !Get<Thread>(main, "receiveThread").IsAlive);
             main.Close();
             main.Dispose();
         }

@@ -180,5 +180,25 @@ namespace miFinder.Tests
                 Assert.Equal("DOOR", alias);
             }, TestTerminal.Mac);
         }
+
+        [Fact]
+        public void M12_AReplyWhileTheListStopsDoesNotHangTheDoubleClick()
+        {
+            WithMain((terminal, main, list) =>
+            {
+                bool opened = false;
+                Ui.Answer("", look: dialog => opened = true);
+                list.Items[0].Selected = true;
+                new Thread(() =>
+                {
+                    for (int i = 0; i < 10; i++) { Thread.Sleep(50); terminal.Send(TestTerminal.Brd(TestTerminal.Mac, "MCR04 V1")); }
+                }) { IsBackground = true }.Start();
+                // A hang interrupts the wait, so it fails the test instead of stalling the run.
+                Thread ui = Thread.CurrentThread;
+                using (new System.Threading.Timer(_ => { if (!opened) ui.Interrupt(); }, null, 5000, Timeout.Infinite))
+                    Ui.Click(main, "listView1");
+                Assert.True(opened);
+            }, TestTerminal.Mac);
+        }
     }
 }
