@@ -764,14 +764,15 @@ namespace miFinder
 
          /// <summary>
          /// Downloads the access log one record at a time, using the count last shown in txtac, so
-         /// LIST_INFO must be fetched first. A non-numeric or empty txtac throws from
-         /// Convert.ToInt32. Each record gets one retry, and an abort discards everything collected
-         /// so far without writing the file.
+         /// LIST_INFO must be fetched first. A non-numeric or empty txtac sends nothing. Each record
+         /// gets one retry, and an abort discards everything collected so far without writing the
+         /// file.
          /// </summary>
          private void btndwnal_Click(object sender, EventArgs e)
          {
              string str = "";
-             int count = Convert.ToInt32(txtac.Text);
+             int count;
+             if (!Int32.TryParse(txtac.Text, out count)) return;
              int i = 0;
              int ok = 0;
              while (i < count)
@@ -813,7 +814,8 @@ namespace miFinder
          private void btndwnwl_Click(object sender, EventArgs e)
          {
              string str = "";
-             int count = Convert.ToInt32(txtwlc.Text);
+             int count;
+             if (!Int32.TryParse(txtwlc.Text, out count)) return;
              int i = 0;
              int ok = 0;
              while (i < count)

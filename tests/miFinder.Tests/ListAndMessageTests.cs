@@ -44,6 +44,9 @@ namespace miFinder.Tests
                 terminal.Answer(Dev + ",LIST_INFO", Dev + ",LIST_INFO=2,0000,0,2");
                 terminal.Answer(Dev + "," + request + "=0", Dev + "," + request + "=" + first);
                 terminal.Answer(Dev + "," + request + "=1", Dev + "," + request + "=" + second);
+                terminal.Clear();
+                Ui.Click(dialog, button); // before LIST_INFO the count box is empty
+                Assert.Empty(terminal.After(300));
                 Ui.Click(dialog, "button25");
                 Assert.True(Ui.PumpUntil(() => Ui.Get<TextBox>(dialog, countBox).Text == "2"));
                 Ui.Click(dialog, button);
