@@ -170,8 +170,8 @@ namespace miFinder
                 if (parsStr.Length > 10)
                 {
                     // Rows are matched by MAC text in column 0. The scan is skipped while
-                    // listViewIndex is 0, which BroadcastToClients sets each time it sends, so the
-                    // first reply after a send is always added.
+                    // listViewIndex is 0, which BroadcastToClients sets each time it clears the
+                    // list, so the first reply after such a send is always added.
                     if (listViewIndex > 0)
                     {
                         foreach (ListViewItem lvii in listView1.Items)
@@ -269,9 +269,10 @@ namespace miFinder
 
         private void BroadcastToClients(String message, bool clrView)
         {
-            // Resets the row index before each send, so replies to this broadcast are numbered
-            // from row 0. The callers pass clrView true and clear the list to match.
-            listViewIndex = 0;
+            // Resets the row index before each send to the row count the list will have, so
+            // replies to this broadcast are numbered from row 0 when clrView clears the list, and
+            // after the kept rows when it does not.
+            listViewIndex = clrView ? 0 : listView1.Items.Count;
             
             String remoteip;
             remoteip = @global.Broadcast_Address;            
