@@ -700,12 +700,13 @@ namespace miFinder
 
          /// <summary>
          /// Uploads a whitelist file line by line. Each line must have at least four
-         /// comma-separated fields, otherwise the index throws and the catch silently ends the
-         /// upload. Each entry gets one retry, and a second missed ACK aborts the rest of the file.
-         /// In that case the reader is not closed.
+         /// comma-separated fields, otherwise the index throws and the catch logs the error and ends
+         /// the upload. Each entry gets one retry, and a second missed ACK aborts the rest of the
+         /// file. Either way the reader is closed.
          /// </summary>
          private void button22_Click(object sender, EventArgs e)
          {
+             System.IO.StreamReader sr = null;
              try
              {
                  if (!System.IO.Directory.Exists("WLIST"))
@@ -725,7 +726,7 @@ namespace miFinder
                  fileDialog.FileName = ACTIVE_DEV + ".txt";
                  if (fileDialog.ShowDialog() == DialogResult.OK)
                  {
-                     System.IO.StreamReader sr = new System.IO.StreamReader(fileDialog.FileName);
+                     sr = new System.IO.StreamReader(fileDialog.FileName);
                      string line = sr.ReadLine();
                      while (line != null)
                      {
@@ -759,7 +760,15 @@ namespace miFinder
                  fileDialog.Dispose();
                  fileDialog = null;
              }
-             catch { }
+             catch (Exception ex)
+             {
+                 WriteToConsole(TextDirection.output, "UploadWhitelist Error = " + ex.Message);
+             }
+             finally
+             {
+                 if (sr != null)
+                     sr.Close();
+             }
          }
 
          /// <summary>
