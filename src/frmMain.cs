@@ -40,15 +40,11 @@ namespace miFinder
         private void frmMain_Load(object sender, EventArgs e)
         {
 
-            // decimal(11, 0, 0, false, 1) is 11 with scale 1, that is 1.1, so the label reads
-            // "V1.1".
-            lblVersion.Text = "V" + new decimal(11, 0, 0, false, 1).ToString();
+            lblVersion.Text = "V" + @global.version.ToString();
             // Selects the last baud rate in the list, 115200 in the designer items.
             cmbSetSerialBaud.SelectedIndex = cmbSetSerialBaud.Items.Count - 1;
-            String adr = "255.255.255.255";
             ownIpAdr = GetLocalIPAddress();
             this.Text = this.Text + " -->Local IP: " + ownIpAdr;
-            IPEndPoint point = new IPEndPoint(IPAddress.Parse(adr), @global.UDP_Port);
             receiveThread = new Thread(ReceiveData);
             receiveThread.IsBackground = true;
             receiveThread.Start();
