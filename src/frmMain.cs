@@ -159,9 +159,6 @@ namespace miFinder
 
                 ListViewItem lvi = new ListViewItem(columnArray);
 
-                ListViewItem[] lvia = new ListViewItem[listView1.Items.Count];
-                listView1.Items.CopyTo(lvia, 0);
-
                 bool bulundu = false;
                 if (parsStr.Length > 10)
                 {
@@ -270,10 +267,8 @@ namespace miFinder
             // after the kept rows when it does not.
             listViewIndex = clrView ? 0 : listView1.Items.Count;
             
-            String remoteip;
-            remoteip = @global.Broadcast_Address;            
             if (clrView) listView1.Items.Clear();
-	        IPEndPoint point=new IPEndPoint(IPAddress.Parse(remoteip),@global.UDP_Port);
+	        IPEndPoint point=new IPEndPoint(IPAddress.Parse(@global.Broadcast_Address),@global.UDP_Port);
 
             UdpClient socket=new UdpClient();
             
@@ -283,13 +278,12 @@ namespace miFinder
             socket.MulticastLoopback = false;
 	        try
 	        {
-                String sendString =message;
                 // An empty message sends nothing. The finally block still runs, closes the socket
                 // and restarts the receiver if it is not running.
-                if (sendString.Length == 0) return;
+                if (message.Length == 0) return;
                 Byte[] sendData;
                 
-                sendData = Encoding.UTF8.GetBytes(sendString);
+                sendData = Encoding.UTF8.GetBytes(message);
 
                 socket.Send(sendData, sendData.Length, point);
                 socket.Close();                
@@ -539,13 +533,9 @@ namespace miFinder
 
         private void toolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            string items = null;
-            // using text of clicked item
-            items = selectedItem.Text;
             // Sends the selected row's text, its MAC, so the command names one device. It is still
             // broadcast, and the list is not cleared.
-            string t = "$TRST," + items + ",#";
-            BroadcastToClients(t, false);
+            BroadcastToClients("$TRST," + selectedItem.Text + ",#", false);
         }
 
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)
