@@ -338,11 +338,11 @@ namespace miFinder
             String pUdpDestIp = listView1.SelectedItems[0].SubItems[9].Text;
             String pUdpDestPort = listView1.SelectedItems[0].SubItems[10].Text;
             String pFirmware = listView1.SelectedItems[0].SubItems[11].Text;
-            String pwWmode = listView1.SelectedItems[0].SubItems[12].Text;
+            String pDeviceId = listView1.SelectedItems[0].SubItems[12].Text;
 
             frmCihazAyarlari fc = new frmCihazAyarlari(pMacAdr, pIpAdr, pBaud, pDHCP, pActiveNet, pTcpDestIp,
                                                       pTcpDestPort, pTcpDestTimeout, pTcpMode, pUdpDestIp, 
-                                                      pUdpDestPort, pFirmware, pwWmode);
+                                                      pUdpDestPort, pFirmware, pDeviceId);
             fc.ShowDialog();
             // Restores the discovery command as the expected message after the dialog closes, so
             // later replies pass the receive filter again.
@@ -443,9 +443,9 @@ namespace miFinder
         private void btnSetFTP_Click(object sender, EventArgs e)
         {
             Int32 value;
-            bool ipNumverik = Int32.TryParse(txtFTPServerPort.Text, out value);
+            bool portNumeric = Int32.TryParse(txtFTPServerPort.Text, out value);
             // A port that is not numeric aborts the command before any button is disabled.
-            if (!ipNumverik) return;
+            if (!portNumeric) return;
             
             messageToSend = "$SFTP,";
             btnSetFTP.Enabled = false;
@@ -509,7 +509,7 @@ namespace miFinder
         private void listView1_MouseDown(object sender, MouseEventArgs e)
         {
             // If right mouse button clicked
-            bool mac = false;
+            bool itemFound = false;
             if (e.Button == MouseButtons.Right)
             {
                 foreach (ListViewItem item in listView1.Items)
@@ -519,12 +519,12 @@ namespace miFinder
                     if (item.Bounds.Contains(new Point(e.X, e.Y)))
                     {
                         selectedItem = item;
-                        mac = true;
+                        itemFound = true;
                         break;
                     }
                 }
                 // Show ContextMenu
-                if (mac)
+                if (itemFound)
                 {
                     contextMenuStrip1.Show(Cursor.Position);
                 }
