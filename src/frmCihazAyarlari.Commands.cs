@@ -37,7 +37,7 @@ namespace miFinder
         {
             if (txtWebReq.Text != "")
             {
-                SendMessage("SFILE", new String[] { txtWebReq.Text.ToString() });
+                SendMessage("SFILE", new String[] { txtWebReq.Text });
             }
             else
             {
@@ -251,7 +251,7 @@ namespace miFinder
          {
              if (txtdns.Text != "")
              {
-                 SendMessage("SDNS", new String[] { txtdns.Text.ToString(), (chkdnsen.Checked == true) ? "1" : "0" });
+                 SendMessage("SDNS", new String[] { txtdns.Text, (chkdnsen.Checked == true) ? "1" : "0" });
              }
              else
              {
@@ -1065,12 +1065,9 @@ namespace miFinder
          }
          private void button30_Click(object sender, EventArgs e)
          {
-             StringBuilder messageBoxCS = new StringBuilder();
-             messageBoxCS.Append("Please run <fw_updater/RTU-Update.exe> and click OK");
-
              DialogResult dialogResult =
              MessageBox.Show(
-                 messageBoxCS.ToString(),
+                 "Please run <fw_updater/RTU-Update.exe> and click OK",
                  "FIRMWARE UPDATE",
                  MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
 

@@ -172,7 +172,7 @@ namespace miFinder
                         {
                             cmbmifaremode.SelectedIndex = Convert.ToInt16(parsed[3]);
                             numblock.Value = Convert.ToDecimal(parsed[4]);
-                            numsector.Value = Convert.ToInt16(parsed[5]); ;
+                            numsector.Value = Convert.ToInt16(parsed[5]);
                         }
                         break;
                     case "GMIFKEY":
@@ -892,8 +892,7 @@ namespace miFinder
         public static bool IsNumeric(object Expression)
         {
             double retNum;
-            bool isNum = Double.TryParse(Convert.ToString(Expression), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retNum);
-            return isNum;
+            return Double.TryParse(Convert.ToString(Expression), System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out retNum);
         }
 
         private void button2_Click_1(object sender, EventArgs e)

@@ -239,8 +239,7 @@ namespace miFinder
 
         private void SendMessageWithoutMac(string command, params string[] parameters)
         {
-            string IP = cihaz_IP;
-            IPEndPoint ep = new IPEndPoint(IPAddress.Parse(IP), global.UDP_Port);
+            IPEndPoint ep = new IPEndPoint(IPAddress.Parse(cihaz_IP), global.UDP_Port);
             UdpClient u = new UdpClient();
             try
             {
@@ -274,8 +273,7 @@ namespace miFinder
             // Commands go to the limited broadcast address rather than cihaz_IP, so a device whose
             // IP is unknown or on another subnet still hears them; the MAC in the message picks
             // the target.
-            string IP = global.Broadcast_Address;
-            IPEndPoint ep = new IPEndPoint(IPAddress.Parse(IP), global.UDP_Port);
+            IPEndPoint ep = new IPEndPoint(IPAddress.Parse(global.Broadcast_Address), global.UDP_Port);
             UdpClient u = new UdpClient();
             u.EnableBroadcast = true;
             try
@@ -311,8 +309,7 @@ namespace miFinder
 
         private void BroadcastToClients(string message)
         {
-            string IP = global.Broadcast_Address;
-            IPEndPoint ep = new IPEndPoint(IPAddress.Parse(IP), global.UDP_Port);
+            IPEndPoint ep = new IPEndPoint(IPAddress.Parse(global.Broadcast_Address), global.UDP_Port);
             UdpClient u = new UdpClient();
             u.EnableBroadcast = true;
             // waitACK is cleared before sending; this method sends the message text unchanged,
@@ -373,7 +370,6 @@ namespace miFinder
             }
             catch (SocketException ex) when (ex.SocketErrorCode == SocketError.TimedOut)
             {
-                string s = ex.Message;
             }
             catch (Exception ex)
             {
