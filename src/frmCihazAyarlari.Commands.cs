@@ -287,7 +287,7 @@ namespace miFinder
              }
          }
 
-         private void textBox2_TextChanged(object sender, EventArgs e)
+         private void txtkeyb_TextChanged(object sender, EventArgs e)
          {
 
          }

@@ -2090,7 +2090,7 @@ namespace miFinder
             this.txtkeyb.Size = new System.Drawing.Size(103, 21);
             this.txtkeyb.TabIndex = 52;
             this.txtkeyb.Text = "000000000000";
-            this.txtkeyb.TextChanged += new System.EventHandler(this.textBox2_TextChanged);
+            this.txtkeyb.TextChanged += new System.EventHandler(this.txtkeyb_TextChanged);
             // 
             // numblock
             // 

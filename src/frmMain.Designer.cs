@@ -311,7 +311,7 @@ namespace miFinder
             this.btnWebClient.TabIndex = 2;
             this.btnWebClient.Text = "Set Web/Client Mode";
             this.btnWebClient.UseVisualStyleBackColor = true;
-            this.btnWebClient.Click += new System.EventHandler(this.button1_Click_1);
+            this.btnWebClient.Click += new System.EventHandler(this.btnWebClient_Click);
             // 
             // rdClientBtn
             // 
@@ -353,7 +353,7 @@ namespace miFinder
             this.btnSetRTC.TabIndex = 0;
             this.btnSetRTC.Text = "Set RTC ";
             this.btnSetRTC.UseVisualStyleBackColor = true;
-            this.btnSetRTC.Click += new System.EventHandler(this.button1_Click);
+            this.btnSetRTC.Click += new System.EventHandler(this.btnSetRTC_Click);
             // 
             // lblVersion
             // 
@@ -529,7 +529,7 @@ namespace miFinder
             this.button1.TabIndex = 2;
             this.button1.Text = "Set NTP Server";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click_2);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // label3
             // 

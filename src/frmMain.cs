@@ -394,7 +394,7 @@ namespace miFinder
             btnSetSerialBaudrate.Enabled = true;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnSetRTC_Click(object sender, EventArgs e)
         {
             messageToSend = "$RTC,";
             btnSetRTC.Enabled = false;
@@ -409,7 +409,7 @@ namespace miFinder
             btnSetRTC.Enabled = true;
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void btnWebClient_Click(object sender, EventArgs e)
         {
             messageToSend = "$WEB,";
             btnWebClient.Enabled = false;
@@ -476,7 +476,7 @@ namespace miFinder
             }
         }
 
-        private void button1_Click_2(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             //SNTP
             /* $SNTP,165.193.126.229,123,#*/
