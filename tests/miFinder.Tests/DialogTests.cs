@@ -37,7 +37,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D1_OpenFillsTheRowValuesAndAsksForTheIpSettings()
+        public void OpenFillsTheRowValuesAndAsksForTheIpSettings()
         {
             WithDialog((terminal, dialog) =>
             {
@@ -52,7 +52,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D1_APortHeldByAnotherProgramShowsThePortError()
+        public void APortHeldByAnotherProgramShowsThePortError()
         {
             using (Socket holder = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
             {
@@ -109,7 +109,7 @@ namespace miFinder.Tests
         [InlineData("btnset", "$SCTB,@,10,#", "chkuidreverse.Checked=False", "chkauth.Checked=True")]
         [InlineData("btndts", "$SDTYPE,@,1,#", "cmbdisplaytype.SelectedIndex=1")]
         [InlineData("btndisplayupload", "$SPRM,@,DOOR,Line 1,Line 2,Line 3,#")]
-        public void D2_to_D17_SettersSendTheirFrame(string button, string frame, params string[] setup)
+        public void SettersSendTheirFrame(string button, string frame, params string[] setup)
         {
             WithDialog((terminal, dialog) =>
             {
@@ -136,7 +136,7 @@ namespace miFinder.Tests
         [InlineData("btngaes", "GAESEN", new[] { "1" }, "rbenableaes.Checked=True", "groupaes.Enabled=True")]
         [InlineData("btnget", "GCTB", new[] { "65" }, "chkhideclock.Checked=True", "chkbuzzerdis.Checked=True", "chkuidreverse.Checked=False", "chkofflinemode.Checked=False", "btnset.Enabled=True")]
         [InlineData("btndtg", "GDTYPE", new[] { "2" }, "cmbdisplaytype.SelectedIndex=2")]
-        public void D4_to_D17_GettersFillTheirControls(string button, string command, string[] values, params string[] checks)
+        public void GettersFillTheirControls(string button, string command, string[] values, params string[] checks)
         {
             WithDialog((terminal, dialog) =>
             {
@@ -171,7 +171,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D13_NonNumericAliveTimeShowsAMessageAndSendsNothing()
+        public void NonNumericAliveTimeShowsAMessageAndSendsNothing()
         {
             WithDialog((terminal, dialog) =>
             {
@@ -189,7 +189,7 @@ namespace miFinder.Tests
         [InlineData("btnFactorySettings", "Yes", "$SDFLT,@,#")]
         [InlineData("btnFactorySettings", "No", null)]
         [InlineData("button30", "Cancel", null)]
-        public void D14_D22_ConfirmedCommandsOnlyAfterYesOrOk(string button, string answer, string frame)
+        public void ConfirmedCommandsOnlyAfterYesOrOk(string button, string answer, string frame)
         {
             WithDialog((terminal, dialog) =>
             {
@@ -202,7 +202,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D22_FirmwareUpdateOverFtpPointsTheTerminalAtThisMachine()
+        public void FirmwareUpdateOverFtpPointsTheTerminalAtThisMachine()
         {
             WithDialog((terminal, dialog) =>
             {
@@ -219,7 +219,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D12_RelayBoxesSwitchEachRelay()
+        public void RelayBoxesSwitchEachRelay()
         {
             WithDialog((terminal, dialog) =>
             {
@@ -236,7 +236,7 @@ namespace miFinder.Tests
         [Theory]
         [InlineData("btnTemizle")]
         [InlineData("txtConsole")]
-        public void D19_ClearConsole(string control)
+        public void ClearConsole(string control)
         {
             WithDialog((terminal, dialog) =>
             {
@@ -273,7 +273,7 @@ namespace miFinder.Tests
         [InlineData("writeblockhex", Dev + ",BLOCKWRITEX;4;000102030405060708090A0B0C0D0E0F", Dev + ",ACK", new string[0])]
         [InlineData("setconfig", Dev + ",LOADKEYS;1;FFFFFFFFFFFF;000000000000", Dev + ",LOADKEYS,ACK", new[] { "cmbconfig.SelectedIndex=1" })]
         [InlineData("button29", Dev + ",RELAY1=1000;BUZZER", Dev + ",RELAY1=1000;BUZZER,NAK", new[] { "txtsnd.Text=RELAY1=1000;BUZZER" }, "txtrcv.Text=RELAY1=1000;BUZZER,NAK")]
-        public void D15_D18_D21_DeviceCommandsAndTheirReplies(string button, string frame, string reply, string[] setup, params string[] checks)
+        public void DeviceCommandsAndTheirReplies(string button, string frame, string reply, string[] setup, params string[] checks)
         {
             WithDialog((terminal, dialog) =>
             {

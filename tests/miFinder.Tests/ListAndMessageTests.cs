@@ -37,7 +37,7 @@ namespace miFinder.Tests
         [Theory]
         [InlineData("txtac", "btndwnal", "ACT_GET", "ACT", "04A1B2C3,2026-12-13 10:00:00,granted", "04000001,2026-12-13 10:05:00,denied")]
         [InlineData("txtwlc", "btndwnwl", "WLIST_GET", "WLIST", "1,04A1B2C3,1577836800,1893456000", "0,04000001,0,0")]
-        public void D18_DownloadsWriteOneRecordALine(string countBox, string button, string request, string folder, string first, string second)
+        public void DownloadsWriteOneRecordALine(string countBox, string button, string request, string folder, string first, string second)
         {
             InFolder((terminal, dialog) =>
             {
@@ -65,7 +65,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D18_UploadSendsEachLineAsAWhiteListEntry()
+        public void UploadSendsEachLineAsAWhiteListEntry()
         {
             InFolder((terminal, dialog) =>
             {
@@ -76,7 +76,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D18_UploadStopsAfterOneResendOfAnUnansweredEntry()
+        public void UploadStopsAfterOneResendOfAnUnansweredEntry()
         {
             InFolder((terminal, dialog) =>
             {
@@ -89,7 +89,7 @@ namespace miFinder.Tests
         static readonly string[] Boxes = { "txtackstr", "txtnakstr", "txtinp0str", "txtinp1str" };
 
         [Fact]
-        public void D20_ReadFillsTheFourMessages()
+        public void ReadFillsTheFourMessages()
         {
             InFolder((terminal, dialog) =>
             {
@@ -103,7 +103,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D20_WriteSendsTheDefaultsAfterReset()
+        public void WriteSendsTheDefaultsAfterReset()
         {
             InFolder((terminal, dialog) =>
             {
@@ -119,7 +119,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D20_WriteStopsAtTheFirstMissedAck()
+        public void WriteStopsAtTheFirstMissedAck()
         {
             InFolder((terminal, dialog) =>
             {
@@ -130,7 +130,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void D20_ExportThenImportRestoresTheMessagesAndLines()
+        public void ExportThenImportRestoresTheMessagesAndLines()
         {
             InFolder((terminal, dialog) =>
             {

@@ -31,7 +31,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M1_FindOnStartAddsOneRowPerTerminal()
+        public void FindOnStartAddsOneRowPerTerminal()
         {
             WithMain((terminal, main, list) =>
             {
@@ -61,7 +61,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M2_FindAgainClearsTheListAndFillsItFromTheReplies()
+        public void FindAgainClearsTheListAndFillsItFromTheReplies()
         {
             WithMain((terminal, main, list) =>
             {
@@ -80,7 +80,7 @@ namespace miFinder.Tests
         [InlineData("cmbSetSerialBaud.SelectedIndex=5", "btnSetSerialBaudrate", "$SSP,9600,#")]
         [InlineData("rdClientBtn.Checked=True", "btnWebClient", "$WEB,0,#")]
         [InlineData("txtNTP.Text=ntp.local", "button1", "$SNTP,ntp.local,123,#")]
-        public void M3_M4_M5_M7_M10_BroadcastCommands(string setup, string button, string frame)
+        public void BroadcastCommands(string setup, string button, string frame)
         {
             WithMain((terminal, main, list) =>
             {
@@ -92,7 +92,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M6_SetRtcSendsTheLocalTime()
+        public void SetRtcSendsTheLocalTime()
         {
             WithMain((terminal, main, list) =>
             {
@@ -106,7 +106,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M8_FtpSettingsNeedANumericPortAndAGoodAddress()
+        public void FtpSettingsNeedANumericPortAndAGoodAddress()
         {
             WithMain((terminal, main, list) =>
             {
@@ -124,7 +124,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M9_FirmwareUpdateOnlyAfterYes()
+        public void FirmwareUpdateOnlyAfterYes()
         {
             WithMain((terminal, main, list) =>
             {
@@ -140,7 +140,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M11_RestartOneTerminalFromItsRowMenu()
+        public void RestartOneTerminalFromItsRowMenu()
         {
             WithMain((terminal, main, list) =>
             {
@@ -158,7 +158,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M12_DoubleClickOpensTheRowsSettingsAndStopsTheList()
+        public void DoubleClickOpensTheRowsSettingsAndStopsTheList()
         {
             WithMain((terminal, main, list) =>
             {
@@ -182,7 +182,7 @@ namespace miFinder.Tests
         }
 
         [Fact]
-        public void M12_AReplyWhileTheListStopsDoesNotHangTheDoubleClick()
+        public void AReplyWhileTheListStopsDoesNotHangTheDoubleClick()
         {
             WithMain((terminal, main, list) =>
             {
